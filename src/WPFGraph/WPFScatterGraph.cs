@@ -28,8 +28,8 @@ namespace DNBSoft.WPF.WPFGraph
 
             Point ToScreen(WPFGraphDataPoint p)
             {
-                return new Point(Inset + (p.X - minX) / (maxX - minX) * width,
-                    Inset + height - (p.Y - minY) / (maxY - minY) * height);
+                return new Point(Inset + (maxX == minX ? 0.5 : (p.X - minX) / (maxX - minX)) * width,
+                    Inset + height - (maxY == minY ? 0.5 : (p.Y - minY) / (maxY - minY)) * height);
             }
 
             foreach (WPFGraphSeries series in Series)
