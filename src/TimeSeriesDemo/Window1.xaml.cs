@@ -58,7 +58,7 @@ namespace TimeSeriesDemo
                 inputDataListView.Items.Add(point);
             }
 
-            WPFGraphDataPoint pointWithNewRenderer = (series2.Points[4] as WPFGraphDataPoint);
+            WPFGraphDataPoint pointWithNewRenderer = series2.Points[4];
 
             RoundPoint customPointRenderer = new RoundPoint();
 
