@@ -67,12 +67,10 @@ namespace TimeSeriesDemo
             
 			pointWithNewRenderer.PointRenderer = customPointRenderer;
 
-			WPFGraphSeries seriesWithChangedLineRenderer = series2;
-
 			ShadowLine lineRenderer = new ShadowLine();
 			lineRenderer.LineBrush = new SolidColorBrush(Color.FromRgb(255, 0, 0));
 
-			seriesWithChangedLineRenderer.LineRenderer = lineRenderer;               
+			series2.LineRenderer = lineRenderer;               
         }
     }
 }
